@@ -5,6 +5,7 @@ using System.Text;
 using System.Net;    //定义一些 IP 的信息 如 IP 地址
 using System.Net.Sockets;  //网络相关的
 using System.IO;
+using System.Configuration;
 
 namespace vfdTCP发送与接收
 {
@@ -20,7 +21,7 @@ namespace vfdTCP发送与接收
         /// lightCbx_SelectedIndexChanged writes and vfdTCP_Load reads back.
         /// </summary>
         private readonly string cfgStr =
-            "false 192.168.4.1\r\n" +
+            "false " + ipAddrDefault.Address + "\r\n" +
             "WIFI_SSID,WIFI_PASSWORD\r\n" +
             "亮度设置：亮度0\r\n" +
             "采集方式：MIC\r\n" +
@@ -35,9 +36,10 @@ namespace vfdTCP发送与接收
 
         /// <summary>
         /// Both endpoints use port 10000. ipAddrRouter is replaced once the device reports the
-        /// address it got from the router.
+        /// address it got from the router. The default address is the appSettings value
+        /// ipAddrDefault.
         /// </summary>
-        static IPEndPoint ipAddrDefault = new IPEndPoint(IPAddress.Parse("192.168.4.1"), 10000);
+        static IPEndPoint ipAddrDefault = new IPEndPoint(IPAddress.Parse(ConfigurationManager.AppSettings["ipAddrDefault"]), 10000);
         static IPEndPoint ipAddrRouter = new IPEndPoint(IPAddress.Parse("192.168.0.189"), 10000);
         private IPEndPoint ipAddr = ipAddrDefault;
         
@@ -204,7 +206,7 @@ namespace vfdTCP发送与接收
                                     socket.Shutdown(SocketShutdown.Both);
                                     socket.Close();
                                     GetIP_Flag = false;
-                                    SetIP_to_Flie("false 192.168.4.1");
+                                    SetIP_to_Flie("false " + ipAddrDefault.Address);
                                     return; 
                                 }                               
                             }
@@ -231,7 +233,7 @@ namespace vfdTCP发送与接收
                         {
                             TcpSend_FLAG = false;
                             GetIP_Flag = false;
-                            ipLb.Text = "false 192.168.4.1";
+                            ipLb.Text = "false " + ipAddrDefault.Address;
                             // This socket stays open after the handshake, because the reply loop
                             // above reads the address from it.
                             socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
@@ -307,7 +309,7 @@ namespace vfdTCP发送与接收
             //设置异步对象的超时时间
             bool success = result.AsyncWaitHandle.WaitOne(1500, false);
             //成功则发送数据
-            if (!success)
+            if (!success || d.EndInvoke(result) != "")
             {
                 //线程超时则关闭套接字,并弹出细腻西
                 socket.Close();
@@ -322,7 +324,7 @@ namespace vfdTCP发送与接收
             }
         }
         /// <summary>
-        /// Same as TcpSendData, but a connect timeout also clears UartFlag, which stops the
+        /// Same as TcpSendData, but a failed or timed-out connect also clears UartFlag, which stops the
         /// firmware chunk loop.
         /// </summary>
         public void UpdataTCP(byte[] pdata)
@@ -334,7 +336,7 @@ namespace vfdTCP发送与接收
             //设置异步对象的超时时间
             bool success = result.AsyncWaitHandle.WaitOne(1500, false);
             //成功则发送数据
-            if (!success)
+            if (!success || d.EndInvoke(result) != "")
             {
                 UartFlag = false;
                 //线程超时则关闭套接字,并弹出细腻西
@@ -470,7 +472,7 @@ namespace vfdTCP发送与接收
                     case "AutoMuiscCbx"://检测音乐
                         if (dat >= 3) break;
                         SetSendData(13, dat);
-                        if (dat == 0) inidat[8] = "检测音乐：关闭检测音乐"; else if (1 == dat) inidat[8] = "检测音乐：检测音乐1"; else if (2 == dat) inidat[8] = "检测音乐：检测音乐2";
+                        if (dat == 0) inidat[8] = "检测音乐：关闭检测"; else if (1 == dat) inidat[8] = "检测音乐：检测音乐1"; else if (2 == dat) inidat[8] = "检测音乐：检测音乐2";
                         break;
                     case "AutoModeCbx":// 自动切换
                         if (dat >= 3) break;
@@ -597,9 +599,9 @@ namespace vfdTCP发送与接收
 
         private void OffWifi_Click(object sender, EventArgs e)
         {
-            SetIP_to_Flie("false 192.168.4.1");
+            SetIP_to_Flie("false " + ipAddrDefault.Address);
             ipAddr = ipAddrDefault;
-            ipLb.Text = "false 192.168.4.1";
+            ipLb.Text = "false " + ipAddrDefault.Address;
         }
 
         private void btnGetPath_Click(object sender, EventArgs e)
@@ -631,8 +633,8 @@ namespace vfdTCP发送与接收
             BinaryReader br = new BinaryReader(fs);
             UartCntMax = (int)fs.Length;
             // UartCntMaxTime is the chunk count used for the percentage. For example, 2500 bytes
-            // gives 2500/1024+1 = 3.
-            UartCntMaxTime = UartCntMax / UartOneCNT + 1;
+            // gives (2500+1023)/1024 = 3.
+            UartCntMaxTime = (UartCntMax + UartOneCNT - 1) / UartOneCNT;
             UartBuf = br.ReadBytes(UartCntMax);
             UartCntSUM = 0;
             if (UartCntMax > UartOneCNT)
