@@ -160,8 +160,9 @@ namespace vfdTCP发送与接收
                         if (GetIP_Flag)
                         {
                             // Poll waits 1000 microseconds, which is 1 ms, so the wait never
-                            // blocks for long.
-                            if (socket.Poll(1000, SelectMode.SelectRead))//非阻塞模式，监测
+                            // blocks for long. A connection the module closed stays readable with
+                            // no bytes, so that counts as a pass with no data.
+                            if (socket.Poll(1000, SelectMode.SelectRead) && socket.Available > 0)//非阻塞模式，监测
                             {
                                 IPaddrL = socket.Receive(IPdata);
                                 string abb = System.Text.Encoding.UTF8.GetString(IPdata);
@@ -232,10 +233,11 @@ namespace vfdTCP发送与接收
                         if (TcpSend_FLAG)
                         {
                             TcpSend_FLAG = false;
-                            GetIP_Flag = false;
+                            GetIP_Flag = false; IPnum = 0;
                             ipLb.Text = "false " + ipAddrDefault.Address;
                             // This socket stays open after the handshake, because the reply loop
                             // above reads the address from it.
+                            if (socket != null) socket.Close();
                             socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                             ipAddr = ipAddrDefault;
                             try
@@ -246,6 +248,7 @@ namespace vfdTCP发送与接收
                             }
                             catch
                             {
+                                socket.Close();
                                 MessageBox.Show("没找到对应的IP地址或者端口号\r\n请先连接到vfd25363默认的WiFi，再进行设置！");
                                 return ;
                             }  
@@ -302,7 +305,7 @@ namespace vfdTCP发送与接收
         /// </summary>
         public void TcpSendData(byte[] pdata)
         {
-            socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+            Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
             //通过代理异步调用ConnectSocket方法,该方法返回一个异步对象
             ConnectSocketDelegate d = new ConnectSocketDelegate(ConnectSocket);
             IAsyncResult result = d.BeginInvoke(ipAddr, socket, null, null);
@@ -329,7 +332,7 @@ namespace vfdTCP发送与接收
         /// </summary>
         public void UpdataTCP(byte[] pdata)
         {
-            socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+            Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
             //通过代理异步调用ConnectSocket方法,该方法返回一个异步对象
             ConnectSocketDelegate d = new ConnectSocketDelegate(ConnectSocket);
             IAsyncResult result = d.BeginInvoke(ipAddr, socket, null, null);
@@ -636,6 +639,7 @@ namespace vfdTCP发送与接收
             // gives (2500+1023)/1024 = 3.
             UartCntMaxTime = (UartCntMax + UartOneCNT - 1) / UartOneCNT;
             UartBuf = br.ReadBytes(UartCntMax);
+            br.Close();
             UartCntSUM = 0;
             if (UartCntMax > UartOneCNT)
             {

@@ -198,6 +198,9 @@ namespace vfdTCP发送与接收.Tests
                 Pump(() => false, 500);
                 StringAssert.StartsWith("正在获取IP地址", Get<TextBox>("tcpTxt").Text);
                 Assert.AreEqual(0, c.Available);
+                // A setting changed during the wait goes out on a connection of its own.
+                Get<ComboBox>("lightCbx").SelectedIndex = 1;
+                CollectionAssert.AreEqual(Cmd(2, 1), Next(module));
 
                 c.GetStream().Write(new byte[] { 127, 0, 0, 3 }, 0, 4);
                 CollectionAssert.AreEqual(new byte[] { (byte)'S', (byte)'z', 3, 0, 13, 10 }, Read(c, 6));
@@ -208,6 +211,38 @@ namespace vfdTCP发送与接收.Tests
             TcpListener router = Listen("127.0.0.3");
             Click("LevelBtn");
             CollectionAssert.AreEqual(Cmd(3, 2), Next(router));
+        }
+
+        [Test]
+        public void WifiSetup_GivesUpWhenTheModuleClosesAndCanStartAgain()
+        {
+            string[] cfg = (string[])Defaults.Clone();
+            cfg[0] = "true 127.0.0.3";
+            Open(cfg);
+            TcpListener module = Listen("127.0.0.1");
+            wifiName = "HomeNet";
+            wifiPass = "s3cret";
+            int frames = "AT+AP=HomeNet,s3cret\r\n".Length + 6;
+            Click("tcpButton");
+            Pump(module.Pending, 3000);
+            using (TcpClient c = module.AcceptTcpClient()) Read(c, frames);
+            // The wait of about 30 s runs out.
+            Pump(() => Get<TextBox>("tcpTxt").Text == "获取IP地址失败！", 120000);
+            Assert.AreEqual("获取IP地址失败！", Get<TextBox>("tcpTxt").Text);
+            Assert.IsFalse(vfdTCP.GetIP_Flag);
+            Assert.AreEqual("false 127.0.0.1", Cfg()[0]);
+
+            Click("tcpButton");
+            Pump(module.Pending, 3000);
+            using (TcpClient c = module.AcceptTcpClient())
+            {
+                Read(c, frames);
+                Pump(() => false, 500);
+                StringAssert.StartsWith("正在获取IP地址", Get<TextBox>("tcpTxt").Text);
+                c.GetStream().Write(new byte[] { 127, 0, 0, 3 }, 0, 4);
+                CollectionAssert.AreEqual(new byte[] { (byte)'S', (byte)'z', 3, 0, 13, 10 }, Read(c, 6));
+            }
+            Assert.AreEqual("true 127.0.0.3", Get<Label>("ipLb").Text);
         }
 
         [Test]
