@@ -165,14 +165,13 @@ namespace vfdTCP发送与接收
                             if (socket.Poll(1000, SelectMode.SelectRead) && socket.Available > 0)//非阻塞模式，监测
                             {
                                 IPaddrL = socket.Receive(IPdata);
-                                string abb = System.Text.Encoding.UTF8.GetString(IPdata);
                                 // Only a reply of exactly 4 bytes is taken as an address. Any
                                 // other length is ignored and the wait goes on.
                                 if (4 == IPaddrL)
                                 {
                                     // An all-zero reply means the device has no address yet, so it
                                     // is not accepted.
-                                    if ((!(IPdata[0] == 0 && IPdata[1] == 0 && IPdata[2] == 0 && IPdata[3] == 0)))
+                                    if (!(IPdata[0] == 0 && IPdata[1] == 0 && IPdata[2] == 0 && IPdata[3] == 0))
                                     {
                                         string strip = IPdata[0] + "." + IPdata[1] + "." + IPdata[2] + "." + IPdata[3];
                                         tcpTxt.Clear();
@@ -254,8 +253,7 @@ namespace vfdTCP发送与接收
                             }  
                             // The credentials go out as "AT+AP=<ssid,password>" followed by CRLF,
                             // in UTF-8.
-                            string bbb = "AT+AP=" + NamePass + "\r\n";
-                            socket.Send(Encoding.UTF8.GetBytes(bbb));
+                            socket.Send(Encoding.UTF8.GetBytes("AT+AP=" + NamePass + "\r\n"));
                             tcpTxt.Clear();
                             tcpTxt.AppendText("正在获取IP地址.");
                             // The 200 ms pause separates the AT line from the StopIP(1) frame on
@@ -291,10 +289,6 @@ namespace vfdTCP发送与接收
             catch(Exception e)
             {
                 error = e.Message;
-            }
-            finally
-            {
-               
             }
             return error;
         }
@@ -445,7 +439,7 @@ namespace vfdTCP发送与接收
                     case "lightCbx": //0亮度
                         if (dat > 5) break;
                         SetSendData(2, dat);
-                        inidat[2] = "亮度设置：亮度" + (dat).ToString();
+                        inidat[2] = "亮度设置：亮度" + dat.ToString();
                         break;
                     case "collectCbx"://1采集方式
                         if (dat >= 3) break;
@@ -455,12 +449,12 @@ namespace vfdTCP发送与接收
                     case "agcCbx"://数字AGC
                         if (dat > 5) break;
                         SetSendData(6, dat);
-                        inidat[5] = "数字AGC：AGC" + (dat).ToString();
+                        inidat[5] = "数字AGC：AGC" + dat.ToString();
                         break;
                     case "freqModeCbx":// 频谱相关
                         if (dat > 21) break;
                         SetSendData(4, dat);
-                        inidat[4] = "模式选择：模式" + (dat).ToString();
+                        inidat[4] = "模式选择：模式" + dat.ToString();
                         break;
                     case "slowCbx":// 效果处理
                         if (dat >= 6) break;
@@ -470,7 +464,7 @@ namespace vfdTCP发送与接收
                     case "clockModeCbx"://8
                         if (dat > 4) break;
                         SetSendData(8, dat);
-                        inidat[7] = "模式选择：模式" + (dat).ToString();
+                        inidat[7] = "模式选择：模式" + dat.ToString();
                         break;
                     case "AutoMuiscCbx"://检测音乐
                         if (dat >= 3) break;
@@ -485,7 +479,7 @@ namespace vfdTCP发送与接收
                     case "LevelCbx":
                         if (dat > 3) break;
                         SetSendData(15, dat);
-                        inidat[10] = "模式选择：模式" + (dat).ToString();
+                        inidat[10] = "模式选择：模式" + dat.ToString();
                         break;
                     default: break;
                 }
