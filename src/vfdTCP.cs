@@ -105,7 +105,7 @@ namespace vfdTCP发送与接收
                 frm登录.ShowDialog();
             }
         }
-        public void SetIP_to_Flie(string strg)
+        public void SetIP_to_File(string strg)
         {
             try
             {
@@ -135,18 +135,18 @@ namespace vfdTCP发送与接收
             {
                 try {
                     Thread.Sleep(20);
-                    SocketResver_Start();
+                    SocketReceiver_Start();
                 } catch { }
                 
             }
         }
-        private  void SocketResver_Start()
+        private  void SocketReceiver_Start()
         {
            try
            {          
                 if (tcpButton.InvokeRequired)
                 {
-                    TaskSocket ts = new TaskSocket(SocketResver_Start);
+                    TaskSocket ts = new TaskSocket(SocketReceiver_Start);
                     try { this.Invoke(ts); } catch { }
                 }
                 else
@@ -187,7 +187,7 @@ namespace vfdTCP发送与接收
                                         GetIP_Flag = false; IPnum = 0;
                                         // The file line uses the same "true <ip>" form as ipLb, so
                                         // vfdTCP_Load can parse it back.
-                                        SetIP_to_Flie("true " + strip);
+                                        SetIP_to_File("true " + strip);
                                         return;
                                     }
                                 }
@@ -206,7 +206,7 @@ namespace vfdTCP发送与接收
                                     socket.Shutdown(SocketShutdown.Both);
                                     socket.Close();
                                     GetIP_Flag = false;
-                                    SetIP_to_Flie("false " + ipAddrDefault.Address);
+                                    SetIP_to_File("false " + ipAddrDefault.Address);
                                     return; 
                                 }                               
                             }
@@ -596,7 +596,7 @@ namespace vfdTCP发送与接收
 
         private void OffWifi_Click(object sender, EventArgs e)
         {
-            SetIP_to_Flie("false " + ipAddrDefault.Address);
+            SetIP_to_File("false " + ipAddrDefault.Address);
             ipAddr = ipAddrDefault;
             ipLb.Text = "false " + ipAddrDefault.Address;
         }
