@@ -227,8 +227,8 @@ namespace vfdTCP发送与接收
                                 }
                             }
                         }
-                        // TcpSend_FLAG is set outside this file, by the credentials dialog among
-                        // others. It is cleared first so the handshake runs only once per request.
+                        // TcpSend_FLAG is set outside this file, by the credentials dialog. It is
+                        // cleared first so the handshake runs only once per request.
                         if (TcpSend_FLAG)
                         {
                             TcpSend_FLAG = false;
@@ -308,7 +308,7 @@ namespace vfdTCP发送与接收
             //成功则发送数据
             if (!success || d.EndInvoke(result) != "")
             {
-                //线程超时则关闭套接字,并弹出细腻西
+                //线程超时则关闭套接字,并弹出信息
                 socket.Close();
                 MessageBox.Show("没找到对应的IP地址或者端口号\r\n请先连接到vfd25363默认的WiFi，再进行设置！");
             }
@@ -336,7 +336,7 @@ namespace vfdTCP发送与接收
             if (!success || d.EndInvoke(result) != "")
             {
                 UartFlag = false;
-                //线程超时则关闭套接字,并弹出细腻西
+                //线程超时则关闭套接字,并弹出信息
                 socket.Close();
                 MessageBox.Show("没找到对应的IP地址或者端口号\r\n请先连接到vfd25363默认的WiFi，再进行设置！");
             }
