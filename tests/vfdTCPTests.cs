@@ -193,7 +193,7 @@ namespace vfdTCP发送与接收.Tests
             using (TcpClient c = module.AcceptTcpClient())
             {
                 byte[] at = Encoding.UTF8.GetBytes("AT+AP=HomeNet,pass,word\r\n");
-                CollectionAssert.AreEqual(at.Concat(new byte[] { (byte)'S', (byte)'z', 3, 1, 13, 10 }), Read(c, at.Length + 6));
+                CollectionAssert.AreEqual(at.Concat(Cmd('z', 1)), Read(c, at.Length + 6));
                 c.GetStream().Write(new byte[4], 0, 4);
                 Pump(() => false, 500);
                 StringAssert.StartsWith("正在获取IP地址", Get<TextBox>("tcpTxt").Text);
@@ -203,7 +203,7 @@ namespace vfdTCP发送与接收.Tests
                 CollectionAssert.AreEqual(Cmd(2, 1), Next(module));
 
                 c.GetStream().Write(new byte[] { 127, 0, 0, 3 }, 0, 4);
-                CollectionAssert.AreEqual(new byte[] { (byte)'S', (byte)'z', 3, 0, 13, 10 }, Read(c, 6));
+                CollectionAssert.AreEqual(Cmd('z', 0), Read(c, 6));
             }
             Assert.AreEqual("获取IP地址为: 127.0.0.3", Get<TextBox>("tcpTxt").Text);
             Assert.AreEqual("true 127.0.0.3", Get<Label>("ipLb").Text);
@@ -240,7 +240,7 @@ namespace vfdTCP发送与接收.Tests
                 Pump(() => false, 500);
                 StringAssert.StartsWith("正在获取IP地址", Get<TextBox>("tcpTxt").Text);
                 c.GetStream().Write(new byte[] { 127, 0, 0, 3 }, 0, 4);
-                CollectionAssert.AreEqual(new byte[] { (byte)'S', (byte)'z', 3, 0, 13, 10 }, Read(c, 6));
+                CollectionAssert.AreEqual(Cmd('z', 0), Read(c, 6));
             }
             Assert.AreEqual("true 127.0.0.3", Get<Label>("ipLb").Text);
         }
